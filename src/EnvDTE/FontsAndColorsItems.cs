@@ -7,7 +7,7 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 namespace EnvDTE
 {
-    [ComImport(), Guid("F25AE7E6-1460-4BA4-8E5E-BBBE746DE353"), TypeIdentifier(), DefaultMember("Item")]
+    [ComImport(), Guid("F25AE7E6-1460-4BA4-8E5E-BBBE746DE353"), DefaultMember("Item")]
     public interface FontsAndColorsItems : System.Collections.IEnumerable
     {
         [DispId(0)]

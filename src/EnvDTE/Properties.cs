@@ -7,7 +7,7 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 namespace EnvDTE
 {
-    [ComImport(), Guid("4CC8CCF5-A926-4646-B17F-B4940CAED472"), TypeIdentifier(), DefaultMember("Item")]
+    [ComImport(), Guid("4CC8CCF5-A926-4646-B17F-B4940CAED472"), DefaultMember("Item")]
     public interface Properties : System.Collections.IEnumerable
     {
         [DispId(0)]

@@ -6,7 +6,7 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 namespace EnvDTE
 {
-    [ComImport(), TypeIdentifier()]
+    [ComImport()]
     [Guid("7B988E06-2581-485E-9322-04881E0600D0")]
     [DefaultMember("Value")]
     public interface Property

@@ -6,7 +6,7 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 namespace EnvDTE
 {
-    [ComImport(), TypeIdentifier(), Guid("1FA0E135-399A-4D2C-A4FE-D21E2480F921"), DefaultMember("Text")]
+    [ComImport(), Guid("1FA0E135-399A-4D2C-A4FE-D21E2480F921"), DefaultMember("Text")]
     public interface TextSelection
     {
         VirtualPoint TopPoint

@@ -4,7 +4,7 @@
 using System.Runtime.InteropServices;
 namespace EnvDTE
 {
-    [ComImport(), TypeIdentifier(), Guid("42320454-626C-4DD0-9ECB-357C4F1966D8")]
+    [ComImport(), Guid("42320454-626C-4DD0-9ECB-357C4F1966D8")]
     public interface VirtualPoint : TextPoint
     {
         int Line

@@ -5,7 +5,7 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 namespace EnvDTE
 {
-    [ComImport(), TypeIdentifier(), Guid("0BEAB46B-4C07-4F94-A8D7-1626020E4E53"), DefaultMember("Caption")]
+    [ComImport(), Guid("0BEAB46B-4C07-4F94-A8D7-1626020E4E53"), DefaultMember("Caption")]
     public interface Window
     {
         bool Visible

@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 namespace EnvDTE
 {
-    [ComImport(), Guid("04A72314-32E9-48E2-9B87-A63603454F3E"), TypeIdentifier()]
+    [ComImport(), Guid("04A72314-32E9-48E2-9B87-A63603454F3E")]
     public interface _DTE
     {
         [IndexerName("Properties")]

@@ -6,7 +6,7 @@ using System;
 using System.Runtime.InteropServices;
 namespace EnvDTE
 {
-    [TypeIdentifier("80cc9f66-e7d8-4ddd-85b6-d9e6cd0e93e2", "EnvDTE.vsCommandExecOption"), Guid("3C537E1A-39B8-4FDA-9F22-93D8C030865D")]
+    [Guid("3C537E1A-39B8-4FDA-9F22-93D8C030865D")]
     public enum vsCommandExecOption
     {
         vsCommandExecOptionDoDefault,

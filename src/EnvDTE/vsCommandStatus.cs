@@ -6,7 +6,7 @@ using System;
 using System.Runtime.InteropServices;
 namespace EnvDTE
 {
-    [TypeIdentifier("80cc9f66-e7d8-4ddd-85b6-d9e6cd0e93e2", "EnvDTE.vsCommandStatus"), Guid("E0ACE2E3-49C1-4AA3-AC03-A2877A93D77F")]
+    [Guid("E0ACE2E3-49C1-4AA3-AC03-A2877A93D77F")]
     public enum vsCommandStatus
     {
         vsCommandStatusUnsupported = 0,

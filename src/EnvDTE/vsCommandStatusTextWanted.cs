@@ -6,7 +6,7 @@ using System;
 using System.Runtime.InteropServices;
 namespace EnvDTE
 {
-    [TypeIdentifier("80cc9f66-e7d8-4ddd-85b6-d9e6cd0e93e2", "EnvDTE.vsCommandStatusTextWanted"), Guid("D9E97957-B425-4CD6-BB74-9E6F232A342A")]
+    [Guid("D9E97957-B425-4CD6-BB74-9E6F232A342A")]
     public enum vsCommandStatusTextWanted
     {
         vsCommandStatusTextWantedNone,

@@ -5,7 +5,7 @@ using System;
 using System.Runtime.InteropServices;
 namespace EnvDTE
 {
-    [TypeIdentifier("80cc9f66-e7d8-4ddd-85b6-d9e6cd0e93e2", "EnvDTE.vsSaveChanges"), Guid("AAE3FAE8-8AFC-11D2-ADEE-00C04F7971C3")]
+    [Guid("AAE3FAE8-8AFC-11D2-ADEE-00C04F7971C3")]
     public enum vsSaveChanges
     {
         vsSaveChangesYes = 1,

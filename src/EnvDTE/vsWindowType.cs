@@ -6,7 +6,7 @@ using System;
 using System.Runtime.InteropServices;
 namespace EnvDTE
 {
-    [TypeIdentifier("80cc9f66-e7d8-4ddd-85b6-d9e6cd0e93e2", "EnvDTE.vsWindowType"), Guid("705CD8A9-D29B-11D2-AABD-00C04F688DDE")]
+    [Guid("705CD8A9-D29B-11D2-AABD-00C04F688DDE")]
     public enum vsWindowType
     {
         /// <summary>

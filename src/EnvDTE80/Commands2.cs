@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 using vsCommandControlType = EnvDTE80.vsCommandControlType;
 namespace EnvDTE80
 {
-    [ComImport(), TypeIdentifier(), Guid("7EAA857B-2356-494B-9E13-0F6EEFA86E43"), DefaultMember("Item")]
+    [ComImport(), Guid("7EAA857B-2356-494B-9E13-0F6EEFA86E43"), DefaultMember("Item")]
     public interface Commands2 : EnvDTE.Commands, System.Collections.IEnumerable
     {
         /// <summary>

@@ -6,7 +6,7 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 namespace EnvDTE80
 {
-    [DefaultMember("Name"), Guid("2EE1E9FA-0AFE-4348-A89F-ED9CB45C99CF"), TypeIdentifier(), ComImport()]
+    [DefaultMember("Name"), Guid("2EE1E9FA-0AFE-4348-A89F-ED9CB45C99CF"), ComImport()]
     public interface DTE2 : EnvDTE._DTE
     {
         /// <summary>

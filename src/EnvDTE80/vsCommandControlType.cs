@@ -6,7 +6,7 @@ using System;
 using System.Runtime.InteropServices;
 namespace EnvDTE80
 {
-    [TypeIdentifier("1a31287a-4d7d-413e-8e32-3b374931bd89", "EnvDTE80.vsCommandControlType"), Guid("765724FE-DDE5-422A-A008-198376C7B641")]
+    [Guid("765724FE-DDE5-422A-A008-198376C7B641")]
     public enum vsCommandControlType
     {
         vsCommandControlTypeButton = 2,

@@ -6,7 +6,7 @@
 using System.Runtime.InteropServices;
 namespace Extensibility
 {
-    [ComImport(), Guid("B65AD801-ABAF-11D0-BB8B-00A0C90F2744"), TypeIdentifier()]
+    [ComImport(), Guid("B65AD801-ABAF-11D0-BB8B-00A0C90F2744")]
     public interface IDTExtensibility2
     {
         [DispId(1)]

@@ -6,7 +6,7 @@ using System;
 using System.Runtime.InteropServices;
 namespace Extensibility
 {
-    [TypeIdentifier("ac0714f2-3d04-11d1-ae7d-00a0c90f26f4", "Extensibility.ext_ConnectMode"), Guid("289E9AF1-4973-11D1-AE81-00A0C90F26F4")]
+    [Guid("289E9AF1-4973-11D1-AE81-00A0C90F26F4")]
     public enum ext_ConnectMode
     {
         ext_cm_AfterStartup,

@@ -249,7 +249,7 @@ namespace LorriRa.CopyAsHtml
 				using (var form1 = new Form1())
 				{
 					var dte = (DTE)_application;
-					var fonts_and_colors = dte.Properties["FontsAndColors", "TextEditor"];
+					var fonts_and_colors = dte["FontsAndColors", "TextEditor"];
 					var fonts_and_colors_items = (FontsAndColorsItems)fonts_and_colors.Item("FontsAndColorsItems").Object;
 					var plain_text_fonts = fonts_and_colors_items.Item("Plain Text");
 					int plain_text_background = Convert.ToInt32(plain_text_fonts.Background);

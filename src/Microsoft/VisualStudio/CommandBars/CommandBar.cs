@@ -5,7 +5,7 @@
 using System.Runtime.InteropServices;
 namespace Microsoft.VisualStudio.CommandBars
 {
-    [ComImport(), Guid("D27B4DFE-351C-4AD4-9211-F49BEC19106D"), TypeIdentifier()]
+    [ComImport(), Guid("D27B4DFE-351C-4AD4-9211-F49BEC19106D")]
     public interface CommandBar : _IVsMsoOleAccDispObj, IAccessible
     {
         CommandBarControls Controls  {

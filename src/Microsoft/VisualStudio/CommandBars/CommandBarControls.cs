@@ -5,7 +5,7 @@
 using System.Runtime.InteropServices;
 namespace Microsoft.VisualStudio.CommandBars
 {
-    [ComImport(), TypeIdentifier(), Guid("9F0A2735-2303-4E7B-82A9-21101530B842")]
+    [ComImport(), Guid("9F0A2735-2303-4E7B-82A9-21101530B842")]
     public interface CommandBarControls : _IVsMsoDispObj, System.Collections.IEnumerable
     {
         CommandBarControl this[[In, MarshalAs(UnmanagedType.Struct)] object Index]

@@ -5,7 +5,7 @@
 using System.Runtime.InteropServices;
 namespace Microsoft.VisualStudio.CommandBars
 {
-    [ComImport(), TypeIdentifier(), Guid("E11C7CE2-8641-4183-9458-309C6A201CDD")]
+    [ComImport(), Guid("E11C7CE2-8641-4183-9458-309C6A201CDD")]
     public interface _CommandBarButton : CommandBarControl, _IVsMsoOleAccDispObj, IAccessible
     {
         [DispId(1610874887)]
