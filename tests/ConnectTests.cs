@@ -13,7 +13,7 @@ namespace CopyAsHtml.Tests
 	/// </summary>
 	public class ConnectTests
 	{
-		private static readonly string AddInFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CopyAsHtml.AddIn");
+		internal static readonly string AddInFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CopyAsHtml.AddIn");
 		private static readonly string[] Source = { "class A", "{", "\tint x = 1;", "\tint y = 2;", "}" };
 
 		private static VisualStudio.Application Host(out AddInObject addin)

@@ -33,17 +33,19 @@ namespace CopyAsHtml.Tests
 		}
 
 		/// <summary>
-		/// Hands the topmost open form to each step in turn, one step a tick, from a timer that runs
-		/// within the modal loops; a form still open when the steps are done is closed.
+		/// Hands the topmost open form to each step in turn, from a timer that runs within the modal
+		/// loops; a form still open when the steps are done is closed. A step runs after the tick,
+		/// so that a dialog that it opens runs in a loop of its own while the timer goes on.
 		/// </summary>
 		public static void OnDialogs(params Action<Form>[] steps)
 		{
 			var queue = new Queue<Action<Form>>(steps);
 			var timer = new System.Windows.Forms.Timer { Interval = 100 };
+			bool posted = false;
 			timer.Tick += (sender, e) =>
 			{
 				var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
-				if (form == null)
+				if (form == null || posted)
 					return;
 				if (queue.Count == 0)
 				{
@@ -51,7 +53,13 @@ namespace CopyAsHtml.Tests
 					form.Close();
 					return;
 				}
-				queue.Dequeue()(form);
+				var step = queue.Dequeue();
+				posted = true;
+				form.BeginInvoke((Action)(() =>
+				{
+					posted = false;
+					step(form);
+				}));
 			};
 			timer.Start();
 		}
