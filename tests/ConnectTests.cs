@@ -16,7 +16,7 @@ namespace CopyAsHtml.Tests
 		internal static readonly string AddInFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CopyAsHtml.AddIn");
 		private static readonly string[] Source = { "class A", "{", "\tint x = 1;", "\tint y = 2;", "}" };
 
-		private static VisualStudio.Application Host(out AddInObject addin)
+		internal static VisualStudio.Application Host(out AddInObject addin)
 		{
 			var application = new VisualStudio.Application();
 			application.Open(Source).Select(3, 4);
@@ -28,7 +28,7 @@ namespace CopyAsHtml.Tests
 		/// Runs the command as the user does from a context menu, with the dialog steps given, and
 		/// returns the HTML that it left on the clipboard.
 		/// </summary>
-		private static string CopyAsHtml(VisualStudio.Application application, params Action<Form>[] steps)
+		internal static string CopyAsHtml(VisualStudio.Application application, params Action<Form>[] steps)
 		{
 			Clipboard.Clear();
 			Ui.OnDialogs(steps);

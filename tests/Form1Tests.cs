@@ -2,8 +2,6 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using EnvDTE;
-using Extensibility;
 using LorriRa.CopyAsHtml;
 using Xunit;
 
@@ -148,12 +146,9 @@ namespace CopyAsHtml.Tests
 			{
 				Ui.DefaultOptions();
 				LorriRa.CopyAsHtml.Properties.Settings.Default.BackgroundColour = 16;
-				var application = new VisualStudio.Application();
-				application.Open(new[] { "int x;" });
-				VisualStudio.Program.Load(application, ConnectTests.AddInFile, ext_ConnectMode.ext_cm_AfterStartup);
 				string seeded = null;
-				Clipboard.Clear();
-				Ui.OnDialogs(
+				VisualStudio.AddInObject addin;
+				string html = ConnectTests.CopyAsHtml(ConnectTests.Host(out addin),
 					dialog => Ui.Press(dialog, "buttonCustomBackgroundColour"),
 					colours =>
 					{
@@ -165,9 +160,8 @@ namespace CopyAsHtml.Tests
 						colours.Controls.OfType<Button>().First(button => button.Text == "OK").PerformClick();
 					},
 					dialog => Ui.Press(dialog, "buttonOk"));
-				VisualStudio.Program.Exec(application, VisualStudio.Program.CommandName);
 				Assert.Equal("60 191 191", seeded);
-				Assert.Contains("<ol start=\"1\" style=\"background: #112233;", Clipboard.GetData(DataFormats.Html) as string);
+				Assert.Contains("<ol start=\"3\" style=\"background: #112233;", html);
 			});
 		}
 	}
