@@ -115,6 +115,9 @@ namespace CopyAsHtml.Tests
 			string html = Html(@"a\par b", properties);
 			Assert.Contains("<div style=\"background: " + even_colour + "; color: #000000; overflow: auto\">\r\n<ol start=\"1\" style=\"background: " + colour + ";", html);
 			Assert.Contains("<li style=\"background: " + even_colour + "\">", html);
+
+			// A next copy whose shorter colour table lacks the editor's colours falls back on its first two.
+			Assert.Contains("color: #0000ff; overflow: auto", RtfToHtml.Generate(@"{\rtf1\ansi{\fonttbl{\f0 Consolas;}}{\colortbl;\red0\green0\blue255;\red0\green128\blue0;}\f0 a}"));
 		}
 
 		[Fact]

@@ -270,15 +270,20 @@ namespace LorriRa.CopyAsHtml
 						if (form1_properties.CopyAsHtmlSource && form1_properties.SyntaxHighlighting)
 						{// Syntax highlighted html source was also copied
 							Window new_window = _application.ItemOperations.NewFile(@"General\HTML Page", "", "{00000000-0000-0000-0000-000000000000}");
-							new_window.Visible = false;
-							TextSelection text_selection = (TextSelection)new_window.Document.Selection;
-							text_selection.SelectAll();
-							text_selection.Paste();
+							try
+							{
+								new_window.Visible = false;
+								TextSelection text_selection = (TextSelection)new_window.Document.Selection;
+								text_selection.SelectAll();
+								text_selection.Paste();
 
-							text_selection.SelectAll();
-							RtfToHtml.CopyAsHtml(text_selection);
-
-							new_window.Close(vsSaveChanges.vsSaveChangesNo);
+								text_selection.SelectAll();
+								RtfToHtml.CopyAsHtml(text_selection);
+							}
+							finally
+							{
+								new_window.Close(vsSaveChanges.vsSaveChangesNo);
+							}
 						}
 					}
 				}

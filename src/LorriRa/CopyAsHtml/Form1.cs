@@ -154,7 +154,7 @@ namespace LorriRa.CopyAsHtml
 					dlg.FullOpen = true;
 
 					// Initial Colour
-					Match match = Regex.Match(this.Form1Properties.CustomBackgroundColour, @"#([0-9a-f]{2})([0-9a-f]{2})([0-9a-f]{2})");
+					Match match = Regex.Match(this.custom_background_colour, @"#([0-9a-f]{2})([0-9a-f]{2})([0-9a-f]{2})");
 					int r = Convert.ToInt32(match.Groups[1].Value, 16);
 					int g = Convert.ToInt32(match.Groups[2].Value, 16);
 					int b = Convert.ToInt32(match.Groups[3].Value, 16);

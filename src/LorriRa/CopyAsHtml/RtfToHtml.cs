@@ -112,6 +112,8 @@ namespace LorriRa.CopyAsHtml {
                 blue = 0;
                 colours = new List<string>();
                 colours.Add("");
+                default_background_colour_index = 2;
+                default_foreground_colour_index = 1;
                 int startIndex = rtf.IndexOf("{\\colortbl");
                 if (startIndex > -1) {
                     rtf = rtf.Substring(startIndex);
