@@ -189,7 +189,7 @@ namespace LorriRa.CopyAsHtml
 					{
 						if ((_application != null) && (_application.ActiveWindow != null) && (_application.ActiveWindow.Type == vsWindowType.vsWindowTypeDocument) && (_application.ActiveDocument != null) && _application.ActiveDocument.Selection is TextSelection)
 						{
-							status = (vsCommandStatus)vsCommandStatus.vsCommandStatusSupported | vsCommandStatus.vsCommandStatusEnabled;
+							status = vsCommandStatus.vsCommandStatusSupported | vsCommandStatus.vsCommandStatusEnabled;
 						}
 						else
 						{
