@@ -69,13 +69,7 @@ namespace LorriRa.CopyAsHtml {
         internal static string div_str = "<div style=\"background-color: {0}; color: {1};{2} overflow: auto; padding: 2px 5px;{3}\">{4}</div>\r\n";
 
         #region Generate
-        // Methods
-        public RtfToHtml() {
-        }
-
         internal static string Generate(string rtf) {
-            string result;
-
             try {
                 string containerStyle;
                 int red;
@@ -117,9 +111,8 @@ namespace LorriRa.CopyAsHtml {
                 int startIndex = rtf.IndexOf("{\\colortbl");
                 if (startIndex > -1) {
                     rtf = rtf.Substring(startIndex);
-                    startIndex = 0;
-                    int length = rtf.IndexOf("}", startIndex);
-                    string colourTable = rtf.Substring(startIndex, length - startIndex);
+                    int length = rtf.IndexOf("}");
+                    string colourTable = rtf.Substring(0, length);
                     rtf = rtf.Substring(length + 1);
                     MatchCollection colourMatches = Regex.Matches(colourTable, @"\\red(\d+)\\green(\d+)\\blue(\d+)");
                     for (int i = 0; i < colourMatches.Count; i++) {
@@ -209,8 +202,7 @@ namespace LorriRa.CopyAsHtml {
                         builder.Append(encoded);
                     }
                     position = match.Index + match.Value.Length;
-                    char[] trimChars = new char[1] { ' ' };
-                    token = match.Value.TrimEnd(trimChars);
+                    token = match.Value.TrimEnd(' ');
                     if (token == "{") {
                         depth = 0;
                         while (match.Success) {
@@ -286,7 +278,7 @@ namespace LorriRa.CopyAsHtml {
                 rtf = builder.ToString();
                 builder.Clear();
                 rtf = Regex.Replace(rtf, @"<span .+></span>", "", RegexOptions.Multiline);
-                rtf = rtf.TrimEnd(new char[0]);
+                rtf = rtf.TrimEnd();
                 rtf = rtf.Replace("  ", "\u00a0\u00a0");
                 rtf = rtf.Replace("\u00a0 ", "\u00a0\u00a0");
                 
@@ -328,11 +320,11 @@ namespace LorriRa.CopyAsHtml {
                         int width = lastLineNumber.ToString().Length + 1;
                         margin = string.Format(" margin: 0 0 0 {0}em;", width);
                     }
-                    rtf = string.Format(ol_str, new object[] { "start=\"" + start_line_number + "\" ", default_background_colour_str, margin, wrap_lines ? "" : " white-space: nowrap", builder });
-                    rtf = string.Format(div_ol_str, new object[] { default_background_colour_even_str, default_foreground_colour_str, max_height, rtf });
+                    rtf = string.Format(ol_str, "start=\"" + start_line_number + "\" ", default_background_colour_str, margin, wrap_lines ? "" : " white-space: nowrap", builder);
+                    rtf = string.Format(div_ol_str, default_background_colour_even_str, default_foreground_colour_str, max_height, rtf);
                 } else {
                     rtf = rtf.Replace("\r\n", "<br>\r\n");
-                    rtf = string.Format(div_str, new object[] { default_background_colour_str, default_foreground_colour_str, max_height, wrap_lines ? "" : " white-space: nowrap", rtf });
+                    rtf = string.Format(div_str, default_background_colour_str, default_foreground_colour_str, max_height, wrap_lines ? "" : " white-space: nowrap", rtf);
                 }
                 
                 titleBlock = "";
@@ -347,12 +339,11 @@ namespace LorriRa.CopyAsHtml {
                     rtf = System.Web.HttpUtility.HtmlEncode(rtf);
                 }
 
-                result = rtf;
+                return rtf;
             }
             catch {
                 return null;
             }
-            return result;
         }
 
         internal static string SpanBegin(string cb, string cf) {
